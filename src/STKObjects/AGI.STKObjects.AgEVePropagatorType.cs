@@ -1,0 +1,10 @@
+namespace AGI.STKObjects
+{
+    using System.Runtime.InteropServices;
+
+    [TypeIdentifier("8d08041a-d244-413b-b9b8-4501f395e784", "AGI.STKObjects.AgEVePropagatorType")]
+    public enum AgEVePropagatorType
+    {
+        ePropagatorHPOP = 0
+    }
+}

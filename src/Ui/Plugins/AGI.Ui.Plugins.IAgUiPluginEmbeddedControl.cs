@@ -5,8 +5,7 @@ namespace AGI.Ui.Plugins
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The interface is named without the 2 that appears in the file name; the Guid is what binds
-    /// it to the host.
+    /// The Guid is what binds this interface to the host.
     /// </summary>
     [ComImport]
     [Guid("98A9305E-0A4B-4D34-BA34-CC58B338E1B0")]
